@@ -9,6 +9,7 @@ namespace cyrino.Images.Resources
         public static System.Windows.Forms.ImageList _cyrino_iamgeList()
         {
             System.Windows.Forms.ImageList imageList = new System.Windows.Forms.ImageList();
+            imageList.ImageSize = new Size(32, 32);
             // The base name must match the embedded resource name of Resource32, or GetObject
             // cannot find the images.
             ResourceManager objRM = new ResourceManager("cyrino.Images.Resources.Resource32"
@@ -36,11 +37,11 @@ namespace cyrino.Images.Resources
             try
             {
                 object obj = cyrino.Images.Resources.Resource32.ResourceManager.GetObject(_indexKey, cyrino.Images.Resources.Resource32.Culture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? cyrino.Images.Resources.Resource32._0;
             }
             catch
             {
-                // This default is returned whenever the lookup or the cast throws.
+                // This default is returned whenever the key is not found or the lookup or the cast throws.
                 return cyrino.Images.Resources.Resource32._0;
             }
         }
@@ -77,7 +78,7 @@ namespace cyrino.Images.Resources
             {
                 // Resource names are the number with a leading underscore, so 507 gives "_507".
                 object obj = cyrino.Images.Resources.Resource16.ResourceManager.GetObject("_" + _index.ToString(), cyrino.Images.Resources.Resource16.Culture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? cyrino.Images.Resources.Resource16._507;
             }
             catch
             {
@@ -90,7 +91,7 @@ namespace cyrino.Images.Resources
             try
             {
                 object obj = cyrino.Images.Resources.Resource16.ResourceManager.GetObject(_indexKey, cyrino.Images.Resources.Resource16.Culture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ((System.Drawing.Bitmap)(obj)) ?? cyrino.Images.Resources.Resource16._507;
             }
             catch
             {

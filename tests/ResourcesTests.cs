@@ -9,7 +9,9 @@ namespace cyrino.Images.Resources.Tests
         [Fact]
         public void ImageListHoldsEachBitmapOfResource32ByName()
         {
-            Assert.Equal(new[] { "_0" }, cyrino_image._cyrino_iamgeList().Images.Keys.Cast<string>());
+            var imageList = cyrino_image._cyrino_iamgeList();
+            Assert.Equal(new Size(32, 32), imageList.Images[0].Size);
+            Assert.Equal(new[] { "_0" }, imageList.Images.Keys.Cast<string>());
         }
 
         [Fact]
@@ -17,7 +19,7 @@ namespace cyrino.Images.Resources.Tests
         {
             Assert.Equal(new Size(32, 32), cyrino_image._Bitmp("_0").Size);
             Assert.Equal(new Size(32, 32), cyrino_image._Bitmp(null).Size);
-            Assert.Null(cyrino_image._Bitmp("nope"));
+            Assert.Equal(new Size(32, 32), cyrino_image._Bitmp("nope").Size);
         }
 
         [Fact]
@@ -34,7 +36,8 @@ namespace cyrino.Images.Resources.Tests
             Assert.Equal(new Size(16, 16), cyrino_image_x16._Bitmp(507).Size);
             Assert.Equal(new Size(16, 16), cyrino_image_x16._Bitmp_16("_507").Size);
             Assert.Equal(new Size(16, 16), cyrino_image_x16._Bitmp_16(null).Size);
-            Assert.Null(cyrino_image_x16._Bitmp(1));
+            Assert.Equal(new Size(16, 16), cyrino_image_x16._Bitmp(1).Size);
+            Assert.Equal(new Size(16, 16), cyrino_image_x16._Bitmp_16("nope").Size);
         }
     }
 }
