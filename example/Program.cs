@@ -8,7 +8,7 @@ namespace cyrino.Images.Resources.Example
     {
         static string Size(Bitmap bitmap)
         {
-            return bitmap == null ? "none" : bitmap.Width + "x" + bitmap.Height;
+            return bitmap.Width + "x" + bitmap.Height;
         }
 
         static void Main(string[] args)
