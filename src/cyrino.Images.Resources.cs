@@ -14,11 +14,9 @@ namespace cyrino.Images.Resources
             // cannot find the images.
             ResourceManager objRM = new ResourceManager("cyrino.Images.Resources.Resource32"
                 , typeof(cyrino.Images.Resources.Resource32).Assembly);
-            // The instance serves only to obtain the type for reflection.
-            Resource32 test = new Resource32();
             // Generated resource properties are internal static, hence NonPublic and Static; only
             // Bitmap properties become images, keyed by property name.
-            PropertyInfo[] pinfoArray = test.GetType().GetProperties(BindingFlags.Static
+            PropertyInfo[] pinfoArray = typeof(Resource32).GetProperties(BindingFlags.Static
                 | BindingFlags.NonPublic | BindingFlags.Instance);
             // GetProperties returns properties in no guaranteed order, so look images up by key
             // rather than by index.
@@ -59,8 +57,7 @@ namespace cyrino.Images.Resources
 
             ResourceManager objRM = new ResourceManager("cyrino.Images.Resources.Resource16"
                 , typeof(cyrino.Images.Resources.Resource16).Assembly);
-            Resource16 test = new Resource16();
-            PropertyInfo[] pinfoArray = test.GetType().GetProperties(BindingFlags.Static
+            PropertyInfo[] pinfoArray = typeof(Resource16).GetProperties(BindingFlags.Static
                 | BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (PropertyInfo p in pinfoArray)
             {
