@@ -35,7 +35,7 @@ namespace cyrino.Images.Resources
             try
             {
                 object obj = cyrino.Images.Resources.Resource32.ResourceManager.GetObject(_indexKey, cyrino.Images.Resources.Resource32.Culture);
-                return ((System.Drawing.Bitmap)(obj)) ?? cyrino.Images.Resources.Resource32._0;
+                return (Bitmap)obj ?? cyrino.Images.Resources.Resource32._0;
             }
             catch
             {
@@ -75,7 +75,7 @@ namespace cyrino.Images.Resources
             {
                 // Resource names are the number with a leading underscore, so 507 gives "_507".
                 object obj = cyrino.Images.Resources.Resource16.ResourceManager.GetObject("_" + _index.ToString(), cyrino.Images.Resources.Resource16.Culture);
-                return ((System.Drawing.Bitmap)(obj)) ?? cyrino.Images.Resources.Resource16._507;
+                return (Bitmap)obj ?? cyrino.Images.Resources.Resource16._507;
             }
             catch
             {
@@ -88,7 +88,7 @@ namespace cyrino.Images.Resources
             try
             {
                 object obj = cyrino.Images.Resources.Resource16.ResourceManager.GetObject(_indexKey, cyrino.Images.Resources.Resource16.Culture);
-                return ((System.Drawing.Bitmap)(obj)) ?? cyrino.Images.Resources.Resource16._507;
+                return (Bitmap)obj ?? cyrino.Images.Resources.Resource16._507;
             }
             catch
             {
